@@ -6,8 +6,6 @@ using UnityEngine.Advertisements;
 
 public class MenuManager : MonoBehaviour {
 	public GameObject uiCanvas,menuPanel;
-	static private System.Collections.
-	Generic.Dictionary<string, int> bl;
 
 	void Awake () {
 		StartAppWrapper.init();
